@@ -1,0 +1,9 @@
+namespace ErrorHandling
+{
+    using System.Web;
+    using System.Web.SessionState;
+
+    public partial class Global : System.Web.HttpApplication
+    {
+    }
+}

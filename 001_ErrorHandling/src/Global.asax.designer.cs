@@ -1,0 +1,11 @@
+namespace ErrorHandling
+{
+    using System.Web;
+    using System.Web.SessionState;
+
+
+    public partial class Global
+    {
+
+    }
+}

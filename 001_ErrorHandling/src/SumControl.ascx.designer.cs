@@ -1,0 +1,8 @@
+namespace ErrorHandling
+{
+
+
+    public partial class SumControl
+    {
+    }
+}
