@@ -9,7 +9,7 @@ namespace WebForms
             return new string[] { "Red", "Blue", "Green", "Orange" };
         }
 
-        public Basic Master
+        public new Basic Master
         {
             // The cast throws InvalidCastException unless this page uses Basic as its master.
             get { return (Basic)base.Master; }
